@@ -77,26 +77,30 @@ public class ItemIconWidget : MonoBehaviour
         if ( Core.ItemTypeUtil.isSpecifiedSoulStone( itemType ) )
         {
             if ( port != null )
+            {
                 port.gameObject.SetActive(true);
 
-            // Specified soul stone item types are offset by 1000000 from the portrait id; for
-            // example item type 1000123 looks up portrait 123.
-            int itemid = itemType - 1000000;
-            PortraitInfo info = PortraitInfoDB.Instance.Find(itemid);
-            // port is written here even though the guard above allows it to be null, so this path
-            // needs port assigned; a missing portrait entry falls back to "MercIcon_None".
-            port.spriteName = info != null ? info.spriteName : "MercIcon_None";
+                // Specified soul stone item types are offset by 1000000 from the portrait id; for
+                // example item type 1000123 looks up portrait 123.
+                int itemid = itemType - 1000000;
+                PortraitInfo info = PortraitInfoDB.Instance.Find(itemid);
+                // port is written only under the guard, so this path also runs with port left
+                // unassigned; a missing portrait entry falls back to "MercIcon_None".
+                port.spriteName = info != null ? info.spriteName : "MercIcon_None";
+            }
         }
         else if ( Core.ItemTypeUtil.isMonsterItem( itemType ) )
         {
             if ( port != null )
+            {
                 port.gameObject.SetActive(true);
 
-            // Monster item types are offset by 500000 from the portrait id; for example item type
-            // 500042 looks up portrait 42.
-            int itemid = itemType - 500000;
-            PortraitInfo info = PortraitInfoDB.Instance.Find(itemid);
-            port.spriteName = info != null ? info.spriteName : "MercIcon_None";
+                // Monster item types are offset by 500000 from the portrait id; for example item type
+                // 500042 looks up portrait 42.
+                int itemid = itemType - 500000;
+                PortraitInfo info = PortraitInfoDB.Instance.Find(itemid);
+                port.spriteName = info != null ? info.spriteName : "MercIcon_None";
+            }
         }
         else
         {

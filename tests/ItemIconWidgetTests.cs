@@ -60,4 +60,14 @@ public class ItemIconWidgetTests
         Assert.Equal("Item_Equip_Lance", ItemIconWidget.GetIconSpriteName(Core.ItemIconType.Spear));
         Assert.False(widget.port.gameObject.activeSelf);
     }
+
+    [Fact]
+    public void SetGivenAMonsterItemRunsWithoutPort()
+    {
+        widget.port = null;
+
+        widget.Set(500042);
+
+        Assert.True(widget.icon.gameObject.activeSelf);
+    }
 }
