@@ -61,12 +61,14 @@ public class ItemIconWidgetTests
         Assert.False(widget.port.gameObject.activeSelf);
     }
 
-    [Fact]
-    public void SetGivenAMonsterItemRunsWithoutPort()
+    [Theory]
+    [InlineData(1000123)]
+    [InlineData(500042)]
+    public void SetGivenASpecifiedSoulStoneOrMonsterItemRunsWithoutPort(int itemType)
     {
         widget.port = null;
 
-        widget.Set(500042);
+        widget.Set(itemType);
 
         Assert.True(widget.icon.gameObject.activeSelf);
     }
