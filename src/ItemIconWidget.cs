@@ -253,7 +253,7 @@ public class ItemIconWidget : MonoBehaviour
 
         // This mapping must stay in step with GetIconSpriteName, which holds the same table; a
         // change to one needs the same change in the other.
-        switch ((Core.ItemIconType)iconType)
+        switch (iconType)
         {
             case Core.ItemIconType.Bible: spriteName = "Item_Equip_Bible"; break;
             case Core.ItemIconType.Bow: spriteName = "Item_Equip_Bow"; break;
@@ -369,7 +369,7 @@ public class ItemIconWidget : MonoBehaviour
     public static string GetIconSpriteName(Core.ItemIconType iconType)
     {
         string spriteName = string.Empty;
-        switch ((Core.ItemIconType)iconType)
+        switch (iconType)
         {
             case Core.ItemIconType.Bible: spriteName = "Item_Equip_Bible"; break;
             case Core.ItemIconType.Bow: spriteName = "Item_Equip_Bow"; break;
