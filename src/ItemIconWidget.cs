@@ -206,16 +206,16 @@ public class ItemIconWidget : MonoBehaviour
         Transform rune = this.icon.transform.parent.FindChild("rune");
         if (rune != null)
         {
-            GameObject gameObject = rune.gameObject;
+            GameObject runeObject = rune.gameObject;
             // Assumes an existing "rune" child carries a UISprite; a child of that name without
             // one would make runeIcon null.
-            UISprite runeIcon = gameObject.GetComponent<UISprite>();
+            UISprite runeIcon = runeObject.GetComponent<UISprite>();
             runeIcon.spriteName = GetRuneIconSpriteName(itemType);
             runeIcon.MakePixelPerfect();
             // Scaling multiplies the current scale after MakePixelPerfect resets it to the
             // sprite's pixel size, so each call ends at 0.6 of native size rather than shrinking
             // further on repeat calls.
-            gameObject.transform.localScale *= 0.6f;
+            runeObject.transform.localScale *= 0.6f;
         }
         else
         {
