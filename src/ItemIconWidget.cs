@@ -82,8 +82,8 @@ public class ItemIconWidget : MonoBehaviour
 
                 // Specified soul stone item types are offset by 1000000 from the portrait id; for
                 // example item type 1000123 looks up portrait 123.
-                int itemid = itemType - 1000000;
-                PortraitInfo info = PortraitInfoDB.Instance.Find(itemid);
+                int portraitId = itemType - 1000000;
+                PortraitInfo info = PortraitInfoDB.Instance.Find(portraitId);
                 // port is written only under the guard, so this path also runs with port left
                 // unassigned; a missing portrait entry falls back to "MercIcon_None".
                 port.spriteName = info != null ? info.spriteName : "MercIcon_None";
@@ -97,8 +97,8 @@ public class ItemIconWidget : MonoBehaviour
 
                 // Monster item types are offset by 500000 from the portrait id; for example item type
                 // 500042 looks up portrait 42.
-                int itemid = itemType - 500000;
-                PortraitInfo info = PortraitInfoDB.Instance.Find(itemid);
+                int portraitId = itemType - 500000;
+                PortraitInfo info = PortraitInfoDB.Instance.Find(portraitId);
                 port.spriteName = info != null ? info.spriteName : "MercIcon_None";
             }
         }
