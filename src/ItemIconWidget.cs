@@ -82,7 +82,7 @@ public class ItemIconWidget : MonoBehaviour
 
                 // Specified soul stone item types are offset by 1000000 from the portrait id; for
                 // example item type 1000123 looks up portrait 123.
-                int portraitId = itemType - 1000000;
+                int portraitId = itemType - Core.ItemTypeUtil.SpecifiedSoulStoneOffset;
                 PortraitInfo info = PortraitInfoDB.Instance.Find(portraitId);
                 // port is written only under the guard, so this path also runs with port left
                 // unassigned; a missing portrait entry falls back to "MercIcon_None".
@@ -97,7 +97,7 @@ public class ItemIconWidget : MonoBehaviour
 
                 // Monster item types are offset by 500000 from the portrait id; for example item type
                 // 500042 looks up portrait 42.
-                int portraitId = itemType - 500000;
+                int portraitId = itemType - Core.ItemTypeUtil.MonsterItemOffset;
                 PortraitInfo info = PortraitInfoDB.Instance.Find(portraitId);
                 port.spriteName = info != null ? info.spriteName : "MercIcon_None";
             }

@@ -10,8 +10,8 @@ namespace Core
         private const int BlueprintGroupFirst = 400;
         private const int BlueprintGroupLast = 499;
         // A monster item is 500000 plus its portrait id, a specified soul stone 1000000 plus it.
-        private const int MonsterItemOffset = 500000;
-        private const int SpecifiedSoulStoneOffset = 1000000;
+        public const int MonsterItemOffset = 500000;
+        public const int SpecifiedSoulStoneOffset = 1000000;
         private const int SpecifiedSoulStoneLast = 1499999;
 
         public static bool isRune(int itemType)
