@@ -5,10 +5,6 @@ public class ItemIconWidget : MonoBehaviour
     public UISprite icon;
     public UISprite port;
 
-    public ItemIconWidget()
-    {
-    }
-
     /// <summary>
     /// Picks the icon for an item type and activates icon first, so an icon hidden elsewhere
     /// reappears for every type, including the empty one. Each branch also sets port's active state
